@@ -28,7 +28,7 @@ namespace CustomLibraries.MQAdapter
                 }
 
                 // The day folder is named ddMMyyyy from today's date.
-                dirupdate = dirupdate + "\\" + DateTime.Today.Date.ToString("ddMMyyyy");
+                dirupdate = dirupdate + Path.DirectorySeparatorChar + DateTime.Today.Date.ToString("ddMMyyyy");
                 if (Directory.Exists(dirupdate) == false) // Create Director if not exist
                 {
                     Directory.CreateDirectory(dirupdate);
@@ -36,7 +36,7 @@ namespace CustomLibraries.MQAdapter
 
                 // The hour suffix uses 24-hour HH, so an error at 14:30 lands in
                 // msg<ddMMyyyy>_14.txt and every error in that hour appends to the same file.
-                pathFile = dirupdate + "\\msg" + DateTime.Today.Date.ToString("ddMMyyyy") + "_" + DateTime.Now.ToString("HH") + ".txt";
+                pathFile = dirupdate + Path.DirectorySeparatorChar + "msg" + DateTime.Today.Date.ToString("ddMMyyyy") + "_" + DateTime.Now.ToString("HH") + ".txt";
                 objStreamWriter = File.AppendText(pathFile);
                 // A blank line separates this entry from the previous one in the file.
                 objStreamWriter.WriteLine("");
