@@ -13,7 +13,8 @@ namespace Example
         public static void Main(string[] args)
         {
             int code = int.Parse(args[0]);
-            Console.WriteLine("Reason " + code + ": " + MQAdapterErrorReasons.GetMQFailureReasonErrorCode(code));
+            string name = MQAdapterErrorReasons.GetMQFailureReasonErrorCode(code);
+            Console.WriteLine("Reason " + code + ": " + name);
 
             byte[] bytes = HexaDecimalUtility.ConvertToBinary(args[1]);
             Console.WriteLine("Bytes: " + string.Join(" ", bytes));
@@ -36,7 +37,7 @@ namespace Example
                 Console.WriteLine("Caught MQAdapterTimeoutException: " + ex.Message);
             }
 
-            clsWriteErrLog.WriteLogFilethrd("Example", Environment.StackTrace, code.ToString(), MQAdapterErrorReasons.GetMQFailureReasonErrorCode(code), null, null, args[1]);
+            clsWriteErrLog.WriteLogFilethrd("Example", Environment.StackTrace, code.ToString(), name, null, null, args[1]);
             string day = DateTime.Today.ToString("ddMMyyyy");
             Console.WriteLine("Log: " + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "errorlog", day, "msg" + day + "_" + DateTime.Now.ToString("HH") + ".txt"));
         }
