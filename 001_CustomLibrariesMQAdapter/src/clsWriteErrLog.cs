@@ -37,25 +37,26 @@ namespace CustomLibraries.MQAdapter
                 // The hour suffix uses 24-hour HH, so an error at 14:30 lands in
                 // msg<ddMMyyyy>_14.txt and every error in that hour appends to the same file.
                 pathFile = dirupdate + Path.DirectorySeparatorChar + "msg" + DateTime.Today.Date.ToString("ddMMyyyy") + "_" + DateTime.Now.ToString("HH") + ".txt";
-                objStreamWriter = File.AppendText(pathFile);
-                // A blank line separates this entry from the previous one in the file.
-                objStreamWriter.WriteLine("");
-                objStreamWriter.WriteLine("Date & Time: " + DateTime.Now);
-                objStreamWriter.WriteLine("Source : " + Mvar_ErrorSource);
-                objStreamWriter.WriteLine("Stack Trace : " + Mvar_StackTrace);
-                objStreamWriter.WriteLine("Error Number : " + Mvar_ErrNo);
-                objStreamWriter.WriteLine("Error Desc : " + Mvar_ErrDesc);
-                // The SQL and parameter lines appear only when their values are non-empty.
-                if (!String.IsNullOrEmpty(Mvar_SqlStm))
+                // The using closes the writer even when a write throws, so the file is not left open.
+                using (objStreamWriter = File.AppendText(pathFile))
                 {
-                    objStreamWriter.WriteLine("Sql Stm : " + Mvar_SqlStm);
+                    // A blank line separates this entry from the previous one in the file.
+                    objStreamWriter.WriteLine("");
+                    objStreamWriter.WriteLine("Date & Time: " + DateTime.Now);
+                    objStreamWriter.WriteLine("Source : " + Mvar_ErrorSource);
+                    objStreamWriter.WriteLine("Stack Trace : " + Mvar_StackTrace);
+                    objStreamWriter.WriteLine("Error Number : " + Mvar_ErrNo);
+                    objStreamWriter.WriteLine("Error Desc : " + Mvar_ErrDesc);
+                    // The SQL and parameter lines appear only when their values are non-empty.
+                    if (!String.IsNullOrEmpty(Mvar_SqlStm))
+                    {
+                        objStreamWriter.WriteLine("Sql Stm : " + Mvar_SqlStm);
+                    }
+                    if (!String.IsNullOrEmpty(errorvalue))
+                    {
+                        objStreamWriter.WriteLine("Param Value : " + errorvalue);
+                    }
                 }
-                if (!String.IsNullOrEmpty(errorvalue))
-                {
-                    objStreamWriter.WriteLine("Param Value : " + errorvalue);
-                }
-                objStreamWriter.Close();
-                objStreamWriter = null;
             }
             catch (Exception ex)
             {
