@@ -15,10 +15,10 @@ namespace CustomLibraries.Utilities
         public static string ConvertToHexaDecimal(byte[] stream)
         {
             StringBuilder str = new StringBuilder();
-            System.Xml.XmlTextWriter file = new System.Xml.XmlTextWriter(new System.IO.StringWriter(str));
-            file.WriteBinHex(stream, 0, stream.Length);
+            System.Xml.XmlTextWriter writer = new System.Xml.XmlTextWriter(new System.IO.StringWriter(str));
+            writer.WriteBinHex(stream, 0, stream.Length);
             // Closing flushes the writer, so the text is complete before it is read.
-            file.Close();
+            writer.Close();
             return str.ToString();
         }
     }
