@@ -4,7 +4,6 @@
  * is caught and discarded, so a logging failure never reaches the caller.
  */
 using System;
-using System.Collections.Generic;
 using System.IO;
 
 namespace CustomLibraries.MQAdapter
@@ -28,7 +27,7 @@ namespace CustomLibraries.MQAdapter
                 }
 
                 // The day folder is named ddMMyyyy from today's date.
-                dirupdate = dirupdate + Path.DirectorySeparatorChar + DateTime.Today.Date.ToString("ddMMyyyy");
+                dirupdate = dirupdate + Path.DirectorySeparatorChar + DateTime.Today.ToString("ddMMyyyy");
                 if (Directory.Exists(dirupdate) == false) // Create Director if not exist
                 {
                     Directory.CreateDirectory(dirupdate);
@@ -36,7 +35,7 @@ namespace CustomLibraries.MQAdapter
 
                 // The hour suffix uses 24-hour HH, so an error at 14:30 lands in
                 // msg<ddMMyyyy>_14.txt and every error in that hour appends to the same file.
-                pathFile = dirupdate + Path.DirectorySeparatorChar + "msg" + DateTime.Today.Date.ToString("ddMMyyyy") + "_" + DateTime.Now.ToString("HH") + ".txt";
+                pathFile = dirupdate + Path.DirectorySeparatorChar + "msg" + DateTime.Today.ToString("ddMMyyyy") + "_" + DateTime.Now.ToString("HH") + ".txt";
                 // The using closes the writer even when a write throws, so the file is not left open.
                 using (objStreamWriter = File.AppendText(pathFile))
                 {
@@ -58,7 +57,7 @@ namespace CustomLibraries.MQAdapter
                     }
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
             }
